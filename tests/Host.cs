@@ -1,0 +1,195 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
+using System.Threading;
+using System.Windows.Forms;
+using norrimex;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace norrimex.Tests
+{
+    // Runs the real Form1 on its own UI thread, in a work folder laid out as start.sh lays the program's.
+    static class Host
+    {
+        public static readonly string Root = FindRoot();
+
+        static string FindRoot()
+        {
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(dir, "stubs")))
+            {
+                dir = Path.GetDirectoryName(dir.TrimEnd('/'));
+            }
+            return dir;
+        }
+
+        public static string NewDir()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "norrimex-test-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            return dir;
+        }
+
+        // body(form, work folder, dialogs); tools: the core/ links to lay
+        public static void Run(Action<Form1, string, Dialogs> body, params string[] tools)
+        {
+            if (tools.Length == 0)
+            {
+                tools = new[] { "ffmpeg", "ffprobe" };
+            }
+            Exception error = null;
+            Thread thread = new Thread(() =>
+            {
+                string dir = NewDir();
+                Directory.CreateDirectory(Path.Combine(dir, "core"));
+                foreach (string tool in tools)
+                {
+                    Sh("ln", "-s /usr/bin/" + tool + " " + Path.Combine(dir, "core", tool + ".exe"));
+                }
+                Environment.CurrentDirectory = dir;
+                Dialogs dialogs = new Dialogs();
+                Form1 form = new Form1();
+                try
+                {
+                    form.Show();
+                    Application.DoEvents();
+                    body(form, dir, dialogs);
+                }
+                catch (Exception e)
+                {
+                    error = e;
+                }
+                finally
+                {
+                    Get<bool>(form, "encoding_halfway");
+                    form.Dispose();
+                    dialogs.Dispose();
+                }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            thread.Join();
+            if (error != null)
+            {
+                ExceptionDispatchInfo.Capture(error).Throw();
+            }
+        }
+
+        // Pumps the UI thread until done() or the time is up.
+        public static void WaitFor(Func<bool> done, int seconds = 120)
+        {
+            DateTime end = DateTime.Now.AddSeconds(seconds);
+            while (!done())
+            {
+                Assert.True(DateTime.Now < end, "timed out");
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+        }
+
+        public static T Get<T>(object target, string name)
+        {
+            return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
+        }
+
+        public static void Set(object target, string name, object value)
+        {
+            target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).SetValue(target, value);
+        }
+
+        public static object Call(object target, string name, params object[] args)
+        {
+            return target.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, args);
+        }
+
+        public static void Click(Form1 form, string handler)
+        {
+            Call(form, handler, form, EventArgs.Empty);
+        }
+
+        public static void Drop(Form1 form, params string[] files)
+        {
+            DataObject data = new DataObject(DataFormats.FileDrop, files);
+            Call(form, "listView1_DragDrop", form, new DragEventArgs(data, 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy));
+        }
+
+        // Starts the encode with the encode button and waits for its end.
+        public static void Encode(Form1 form, string output)
+        {
+            Get<TextBox>(form, "output_folder").Text = output;
+            Click(form, "encode_button_click");
+            Assert.True(Get<bool>(form, "encoding_halfway"), "encode did not start");
+            WaitFor(() => !Get<bool>(form, "encoding_halfway"));
+        }
+
+        public static string Sh(string file, string args)
+        {
+            Process p = Process.Start(new ProcessStartInfo(file, args) { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
+            p.StandardError.ReadToEndAsync();
+            string output = p.StandardOutput.ReadToEnd();
+            p.WaitForExit();
+            return output.Trim();
+        }
+
+        // A short H.264/AAC MP4 from ffmpeg's lavfi sources.
+        public static string Media(string dir, string name, int seconds, string size = "320x240")
+        {
+            Directory.CreateDirectory(dir);
+            string path = Path.Combine(dir, name);
+            Sh("ffmpeg", "-v error -f lavfi -i testsrc2=size=" + size + ":rate=25:duration=" + seconds + " -f lavfi -i sine=duration=" + seconds
+                + " -c:v libx264 -preset ultrafast -pix_fmt yuv420p -c:a aac -shortest -y " + path);
+            return path;
+        }
+
+        public static string Probe(string path, string entries)
+        {
+            return Sh("ffprobe", "-v error -show_entries " + entries + " -of csv=p=0:s=x " + path);
+        }
+    }
+
+    // Answers the modal dialogs (Form2, MessageBoxes) that the form opens, and keeps what they said.
+    sealed class Dialogs : IDisposable
+    {
+        public readonly List<string> Seen = new List<string>();
+        public DialogResult Answer = DialogResult.OK;
+        readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+
+        public Dialogs()
+        {
+            timer.Interval = 100;
+            timer.Tick += (s, e) =>
+            {
+                Form top = Application.OpenForms.Cast<Form>().LastOrDefault();
+                if (top == null || top is Form1 || !top.Visible)
+                {
+                    return;
+                }
+                Seen.Add(Describe(top));
+                top.DialogResult = Answer;
+            };
+            timer.Start();
+        }
+
+        static string Describe(Form form)
+        {
+            IEnumerable<string> texts = form.Controls.Cast<Control>().Select(c => c.Text);
+            for (Type type = form.GetType(); type != typeof(Form); type = type.BaseType)
+            {
+                texts = texts.Concat(type.GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+                    .Where(f => f.FieldType == typeof(string)).Select(f => (string)f.GetValue(form)));
+            }
+            return form.GetType().Name + ": " + form.Text + " | " + string.Join(" | ", texts);
+        }
+
+        public void Dispose()
+        {
+            timer.Dispose();
+        }
+    }
+}
