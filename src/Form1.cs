@@ -2010,7 +2010,8 @@ namespace norrimex
                 String sub = Path.Combine(dir, folder_name);
                 Directory.CreateDirectory(sub);
                 set_enc_encoding(n, true);
-                x264_encode(job, source, settei, hls_options(job, sub, name, keys), duration);
+                // セグメントの長さごとにキーフレームを置く
+                x264_encode(job, source, settei, "-force_key_frames expr:gte(t,n_forced*" + job.hls_time + ") " + hls_options(job, sub, name, keys), duration);
                 set_enc_encoding(n, false);
 
                 String resolution = settei[1] + "x" + settei[2];

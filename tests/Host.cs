@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
@@ -36,7 +37,26 @@ namespace norrimex.Tests
             return dir;
         }
 
-        // body(form, work folder, dialogs); tools: the core/ links to lay
+        // One UI thread for all tests, as the program has one: WinForms' synchronization context,
+        // which brings BackgroundWorker results back, stays with the first thread that used it.
+        static readonly BlockingCollection<Action> ui_work = new BlockingCollection<Action>();
+
+        static Host()
+        {
+            Thread ui = new Thread(() =>
+            {
+                foreach (Action action in ui_work.GetConsumingEnumerable())
+                {
+                    action();
+                }
+            });
+            ui.IsBackground = true;
+            ui.SetApartmentState(ApartmentState.STA);
+            ui.Start();
+        }
+
+        // body(form, work folder, dialogs) on the UI thread; tools: the core/ links to lay. Without
+        // ffmpeg, Form1_Load ends the thread's message loop (Application.Exit), so that runs on a thread of its own.
         public static void Run(Action<Form1, string, Dialogs> body, params string[] tools)
         {
             if (tools.Length == 0)
@@ -44,7 +64,8 @@ namespace norrimex.Tests
                 tools = new[] { "ffmpeg", "ffprobe" };
             }
             Exception error = null;
-            Thread thread = new Thread(() =>
+            ManualResetEvent done = new ManualResetEvent(false);
+            Action test = () =>
             {
                 string dir = NewDir();
                 Directory.CreateDirectory(Path.Combine(dir, "core"));
@@ -67,14 +88,24 @@ namespace norrimex.Tests
                 }
                 finally
                 {
-                    Get<bool>(form, "encoding_halfway");
                     form.Dispose();
                     dialogs.Dispose();
+                    Environment.CurrentDirectory = Path.GetTempPath();
+                    Directory.Delete(dir, true);
+                    done.Set();
                 }
-            });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            thread.Join();
+            };
+            if (tools.Contains("ffmpeg"))
+            {
+                ui_work.Add(test);
+            }
+            else
+            {
+                Thread thread = new Thread(() => test());
+                thread.SetApartmentState(ApartmentState.STA);
+                thread.Start();
+            }
+            done.WaitOne();
             if (error != null)
             {
                 ExceptionDispatchInfo.Capture(error).Throw();
@@ -128,13 +159,14 @@ namespace norrimex.Tests
             WaitFor(() => !Get<bool>(form, "encoding_halfway"));
         }
 
-        public static string Sh(string file, string args)
+        // Runs a command; its standard output, and its standard error too when with_errors.
+        public static string Sh(string file, string args, bool with_errors = false)
         {
             Process p = Process.Start(new ProcessStartInfo(file, args) { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
-            p.StandardError.ReadToEndAsync();
+            var error = p.StandardError.ReadToEndAsync();
             string output = p.StandardOutput.ReadToEnd();
             p.WaitForExit();
-            return output.Trim();
+            return (output + (with_errors ? error.Result : "")).Trim();
         }
 
         // A short H.264/AAC MP4 from ffmpeg's lavfi sources.
@@ -149,7 +181,7 @@ namespace norrimex.Tests
 
         public static string Probe(string path, string entries)
         {
-            return Sh("ffprobe", "-v error -show_entries " + entries + " -of csv=p=0:s=x " + path);
+            return Sh("ffprobe", "-v error -show_entries " + entries + " -of csv=p=0 " + path);
         }
     }
 
