@@ -882,20 +882,17 @@ namespace norrimex
             encode_quantity_update();
         }
 
+        private bool[] enc_active_list()
+        {
+            return new bool[] { enc1_active, enc2_active, enc3_active, enc4_active, enc5_active };
+        }
+
         // 1ファイルあたりのエンコード処理数
         private int encode_count_per_file()
         {
             if (encode_type == "hls")
             {
-                int count = 0;
-                foreach (bool active in new bool[] { enc1_active, enc2_active, enc3_active, enc4_active, enc5_active })
-                {
-                    if (active)
-                    {
-                        count++;
-                    }
-                }
-                return count;
+                return enc_active_list().Count(active => active);
             }
             return encode_type == "thumbnailer" ? 0 : 1;
         }
@@ -1632,21 +1629,19 @@ namespace norrimex
             EncodeJob job = new EncodeJob();
             job.type = encode_type;
             job.rename = out_file_name.Text;
-            int default_settei = 0;
+            // MP4・MP4暗号化は設定 1、HLS は有効な設定すべて（デフォルトの設定が最初）
             for (int n = 1; n <= 5; n++)
             {
-                bool active = new bool[] { enc1_active, enc2_active, enc3_active, enc4_active, enc5_active }[n - 1];
-                if (active && (n == 1 || encode_type == "hls"))
+                if (enc_active_list()[n - 1] && (n == 1 || encode_type == "hls"))
                 {
                     String[] settei = new String[] { n.ToString(), enc_value(n, "w").Text, enc_value(n, "h").Text, enc_value(n, "vb").Text, enc_value(n, "ab").Text };
                     if (((CheckBox)settei_control(n, "default_checkBox")).Checked)
                     {
                         job.settei.Insert(0, settei);
-                        default_settei = n;
                     }
                     else
                     {
-                        job.settei.Insert(job.settei.Count, settei);
+                        job.settei.Add(settei);
                     }
                 }
             }
@@ -1686,7 +1681,7 @@ namespace norrimex
             logfilename_Second = now.ToString("ss");
             Directory.CreateDirectory(CurDir + "\\log");
             log_started = true;
-            log_write("エンコード開始（形式: " + encode_type + "、ソース " + source_path_file_name_list.Count + " 個" + (default_settei > 0 ? "、デフォルト: 設定 " + default_settei : "") + "）");
+            log_write("エンコード開始（形式: " + encode_type + "、ソース " + source_path_file_name_list.Count + " 個）");
 
             button1.Enabled = false;
             button2.Enabled = false;

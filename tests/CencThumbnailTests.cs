@@ -35,11 +35,9 @@ namespace norrimex.Tests
         {
             Run((form, dir, dialogs) =>
             {
-                string out_dir = Path.Combine(dir, "out");
-                Directory.CreateDirectory(out_dir);
                 Drop(form, Media(dir, "long.mp4", 70, "160x120"));
                 Cenc(form, "viewer", "secret", "20271231");
-                Encode(form, out_dir);
+                string out_dir = Encode(form, dir);
 
                 string mp4 = Path.Combine(out_dir, "long.mp4");
                 Assert.InRange(double.Parse(Probe(mp4, "format=duration"), System.Globalization.CultureInfo.InvariantCulture), 59.5, 60.5);
@@ -79,11 +77,9 @@ namespace norrimex.Tests
         {
             Run((form, dir, dialogs) =>
             {
-                string out_dir = Path.Combine(dir, "out");
-                Directory.CreateDirectory(out_dir);
                 Drop(form, Media(dir, "clip.mp4", 25));
                 Get<RadioButton>(form, "radioButton_keishiki_thumbnailer").Checked = true;
-                Encode(form, out_dir);
+                string out_dir = Encode(form, dir);
 
                 Assert.Equal(new[] { "clip_thumbnail" }, Directory.GetFileSystemEntries(out_dir).Select(Path.GetFileName));
                 string[] jpgs = Directory.GetFiles(Path.Combine(out_dir, "clip_thumbnail")).OrderBy(n => n).ToArray();
@@ -99,12 +95,10 @@ namespace norrimex.Tests
         {
             Run((form, dir, dialogs) =>
             {
-                string out_dir = Path.Combine(dir, "out");
-                Directory.CreateDirectory(out_dir);
                 Drop(form, Media(dir, "clip.mp4", 6));
                 Click(form, "preset_mp4_640_360_Click");
                 Get<CheckBox>(form, "thumbnail_option_checkbox").Checked = true;
-                Encode(form, out_dir);
+                string out_dir = Encode(form, dir);
 
                 Assert.True(File.Exists(Path.Combine(out_dir, "clip.mp4")));
                 Assert.Single(Directory.GetFiles(Path.Combine(out_dir, "clip_thumbnail"), "*.jpg"));

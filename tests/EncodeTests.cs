@@ -13,11 +13,9 @@ namespace norrimex.Tests
         {
             Run((form, dir, dialogs) =>
             {
-                string out_dir = Path.Combine(dir, "out");
-                Directory.CreateDirectory(out_dir);
                 Drop(form, Media(Path.Combine(dir, "in"), "one.mp4", 2), Media(Path.Combine(dir, "in"), "two.mov", 2));
                 Click(form, "preset_mp4_640_360_Click");
-                Encode(form, out_dir);
+                string out_dir = Encode(form, dir);
 
                 foreach (string name in new[] { "one", "two" })
                 {
@@ -40,15 +38,13 @@ namespace norrimex.Tests
         {
             Run((form, dir, dialogs) =>
             {
-                string out_dir = Path.Combine(dir, "out");
-                Directory.CreateDirectory(out_dir);
                 Drop(form, Media(dir, "one.mp4", 2));
                 Click(form, "preset_mp4_640_360_Click");
                 Get<TabControl>(form, "tabControl1").SelectedIndex = 2;
                 Get<TextBox>(form, "out_file_name").Text = "renamed";
                 Get<CheckBox>(form, "two_pass_checkbox").Checked = true;
                 Get<ComboBox>(form, "profile_comboBox").SelectedIndex = 2;
-                Encode(form, out_dir);
+                string out_dir = Encode(form, dir);
 
                 Assert.Equal(new[] { "renamed.mp4" }, Directory.GetFiles(out_dir).Select(Path.GetFileName));
                 Assert.Equal("High", Probe(Path.Combine(out_dir, "renamed.mp4"), "stream=profile -select_streams v"));
@@ -64,13 +60,11 @@ namespace norrimex.Tests
         {
             Run((form, dir, dialogs) =>
             {
-                string out_dir = Path.Combine(dir, "out");
-                Directory.CreateDirectory(out_dir);
                 Media(Path.Combine(dir, "in"), "top.mp4", 1);
                 Media(Path.Combine(dir, "in", "sub"), "x.mp4", 1);
                 Call(form, "source_folder_add", Path.Combine(dir, "in"));
                 Click(form, "preset_mp4_640_360_Click");
-                Encode(form, out_dir);
+                string out_dir = Encode(form, dir);
 
                 Assert.True(File.Exists(Path.Combine(out_dir, "top.mp4")));
                 Assert.True(File.Exists(Path.Combine(out_dir, "sub", "x.mp4")));

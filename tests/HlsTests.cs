@@ -14,8 +14,6 @@ namespace norrimex.Tests
         {
             Run((form, dir, dialogs) =>
             {
-                string out_dir = Path.Combine(dir, "out");
-                Directory.CreateDirectory(out_dir);
                 Drop(form, Media(dir, "clip.mp4", 3));
                 Get<RadioButton>(form, "radioButton_keishiki_hls").Checked = true;
                 Get<RadioButton>(form, "set1_size_320x180").Checked = true;
@@ -26,7 +24,7 @@ namespace norrimex.Tests
                 Get<RadioButton>(form, "set2_bitrate_a_64k").Checked = true;
                 Get<CheckBox>(form, "set2_default_checkBox").Checked = true;
                 Get<CheckBox>(form, "segment_1sec_check").Checked = true;
-                Encode(form, out_dir);
+                string out_dir = Encode(form, dir);
 
                 Assert.Equal(new[]
                 {
@@ -51,15 +49,13 @@ namespace norrimex.Tests
         {
             Run((form, dir, dialogs) =>
             {
-                string out_dir = Path.Combine(dir, "out");
-                Directory.CreateDirectory(out_dir);
                 Drop(form, Media(dir, "clip.mp4", 3, "256x144"));
                 Get<RadioButton>(form, "radioButton_keishiki_segmenter").Checked = true;
                 Get<CheckBox>(form, "hls_aes_check").Checked = true;
                 Get<TextBox>(form, "textBox_keyCode").Text = "00112233445566778899AABBCCDDEEFF";
                 Get<TextBox>(form, "textBox_keyIV").Text = "0F0E0D0C0B0A09080706050403020100";
                 Get<TextBox>(form, "textBox_keyURL").Text = "https://example.invalid/k/";
-                Encode(form, out_dir);
+                string out_dir = Encode(form, dir);
 
                 Assert.Equal(new byte[] { 0x00, 0x11, 0x22, 0x33, 0x44, 0x55, 0x66, 0x77, 0x88, 0x99, 0xAA, 0xBB, 0xCC, 0xDD, 0xEE, 0xFF }, File.ReadAllBytes(Path.Combine(out_dir, "clip.key")));
                 string playlist = File.ReadAllText(Path.Combine(out_dir, "clip.m3u8"));
@@ -82,13 +78,11 @@ namespace norrimex.Tests
         {
             Run((form, dir, dialogs) =>
             {
-                string out_dir = Path.Combine(dir, "out");
-                Directory.CreateDirectory(out_dir);
                 Drop(form, Media(dir, "clip.mp4", 3));
                 Get<RadioButton>(form, "radioButton_keishiki_segmenter").Checked = true;
                 Get<RadioButton>(form, "radioButton_hlsv4").Checked = true;
                 Get<CheckBox>(form, "segment_1sec_check").Checked = true;
-                Encode(form, out_dir);
+                string out_dir = Encode(form, dir);
 
                 Assert.Equal(new[] { "clip.m3u8", "clip.ts" }, Directory.GetFiles(out_dir).Select(Path.GetFileName).OrderBy(n => n));
                 Assert.Contains("#EXT-X-BYTERANGE:", File.ReadAllText(Path.Combine(out_dir, "clip.m3u8")));

@@ -150,13 +150,16 @@ namespace norrimex.Tests
             Call(form, "listView1_DragDrop", form, new DragEventArgs(data, 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy));
         }
 
-        // Starts the encode with the encode button and waits for its end.
-        public static void Encode(Form1 form, string output)
+        // Encodes into <dir>/out with the encode button, waits for the end and returns that folder.
+        public static string Encode(Form1 form, string dir)
         {
+            string output = Path.Combine(dir, "out");
+            Directory.CreateDirectory(output);
             Get<TextBox>(form, "output_folder").Text = output;
             Click(form, "encode_button_click");
             Assert.True(Get<bool>(form, "encoding_halfway"), "encode did not start");
             WaitFor(() => !Get<bool>(form, "encoding_halfway"));
+            return output;
         }
 
         // Runs a command; its standard output, and its standard error too when with_errors.
