@@ -1892,17 +1892,18 @@ namespace norrimex
                     thumbnail_ended_length++;
                 }
 
+                // 最後のソースを消す時に終了処理もする（MyClock が空のリストを読まないように）
                 bool last = i == source_path_file_name_list.Count - 1;
                 Invoke((MethodInvoker)(() =>
                 {
                     listView1.Items.RemoveAt(0);
                     source_file_quantity.Text = listView1.Items.Count.ToString();
+                    encode_remaining_update();
+                    if (last)
+                    {
+                        encode_end();
+                    }
                 }));
-                encode_remaining_update();
-                if (last)
-                {
-                    Invoke((MethodInvoker)encode_end);
-                }
             }
         }
 

@@ -73,6 +73,23 @@ namespace norrimex.Tests
         }
 
         [Fact]
+        public void A_source_ffmpeg_cannot_read_is_logged_and_the_encode_still_ends()
+        {
+            Run((form, dir, dialogs) =>
+            {
+                File.WriteAllText(Path.Combine(dir, "broken.mp4"), "not a video");
+                Drop(form, Path.Combine(dir, "broken.mp4"), Media(dir, "good.mp4", 1));
+                Click(form, "preset_mp4_640_360_Click");
+                string out_dir = Encode(form, dir);
+
+                Assert.Matches("終了コード: [1-9]", Get<TextBox>(form, "log_textBox").Text);
+                Assert.True(File.Exists(Path.Combine(out_dir, "good.mp4")));
+                Assert.Empty(Get<ListView>(form, "listView1").Items);
+                Assert.True(Get<Button>(form, "encode_button").Enabled);
+            });
+        }
+
+        [Fact]
         public void Missing_source_setting_or_folder_each_stop_the_start()
         {
             Run((form, dir, dialogs) =>
