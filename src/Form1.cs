@@ -1715,8 +1715,8 @@ namespace norrimex
             return "\"" + path + "\"";
         }
 
-        // ffprobe などを実行して標準出力を返す
-        private String ff_tool_run(String tool, String arguments)
+        // core の ffmpeg.exe / ffprobe.exe を起動する（標準エラーは呼び出し側で読む）
+        private Process ff_process_start(String tool, String arguments, bool read_output)
         {
             Process p = new Process();
             p.StartInfo.FileName = CurDir + "\\core\\" + tool;
@@ -1724,9 +1724,16 @@ namespace norrimex
             p.StartInfo.UseShellExecute = false;
             p.StartInfo.CreateNoWindow = true;
             p.StartInfo.RedirectStandardInput = true;
-            p.StartInfo.RedirectStandardOutput = true;
+            p.StartInfo.RedirectStandardOutput = read_output;
             p.StartInfo.RedirectStandardError = true;
             p.Start();
+            return p;
+        }
+
+        // ffprobe などを実行して標準出力を返す
+        private String ff_tool_run(String tool, String arguments)
+        {
+            Process p = ff_process_start(tool, arguments, true);
             p.StandardError.ReadToEndAsync();
             String output = p.StandardOutput.ReadToEnd();
             p.WaitForExit();
@@ -1744,14 +1751,7 @@ namespace norrimex
         private int ffmpeg_run(String arguments, double duration)
         {
             log_write(CurDir + "\\core\\ffmpeg.exe " + arguments);
-            Process p = new Process();
-            p.StartInfo.FileName = CurDir + "\\core\\ffmpeg.exe";
-            p.StartInfo.Arguments = arguments;
-            p.StartInfo.UseShellExecute = false;
-            p.StartInfo.CreateNoWindow = true;
-            p.StartInfo.RedirectStandardInput = true;
-            p.StartInfo.RedirectStandardError = true;
-            p.Start();
+            Process p = ff_process_start("ffmpeg.exe", arguments, false);
             StringBuilder line = new StringBuilder();
             int c;
             while ((c = p.StandardError.Read()) >= 0)
