@@ -2073,15 +2073,23 @@ namespace norrimex
 
         private void all_source_total_time_button_Click(object sender, EventArgs e)
         {
+            // ソースごとに ffprobe は1回だけ
+            Dictionary<String, double> durations = new Dictionary<String, double>();
             double all_time = 0;
             foreach (String source in source_path_file_name_list)
             {
-                all_time += ffprobe_duration(source);
+                durations[source] = ffprobe_duration(source);
+                all_time += durations[source];
             }
             double remaining_time = 0;
             foreach (ListViewItem item in listView1.Items)
             {
-                remaining_time += ffprobe_duration(item.SubItems[2].Text);
+                String source = item.SubItems[2].Text;
+                if (!durations.ContainsKey(source))
+                {
+                    durations[source] = ffprobe_duration(source);
+                }
+                remaining_time += durations[source];
             }
             all_time = all_time * encode_job.encode_per_file * two_pass_speed;
             enc_all_time = Math.Max(0, remaining_time * encode_job.encode_per_file * two_pass_speed - encoding_time_totalsecound);
