@@ -1671,6 +1671,7 @@ namespace norrimex
             speed_list.Clear();
             enc1_encoded = enc2_encoded = enc3_encoded = enc4_encoded = enc5_encoded = false;
             encode_quantity_update();
+            encode_remaining_update();
 
             DateTime now = DateTime.Now;
             logfilename_Year = now.ToString("yyyy");

@@ -15,7 +15,16 @@ namespace norrimex.Tests
             {
                 Drop(form, Media(Path.Combine(dir, "in"), "one.mp4", 2), Media(Path.Combine(dir, "in"), "two.mov", 2));
                 Click(form, "preset_mp4_640_360_Click");
-                string out_dir = Encode(form, dir);
+                // as a previous encode leaves them
+                Get<ProgressBar>(form, "progressBar2").Value = 100;
+                Get<Label>(form, "all_percent").Text = "100%";
+                string out_dir = Path.Combine(dir, "out");
+                Directory.CreateDirectory(out_dir);
+                Get<TextBox>(form, "output_folder").Text = out_dir;
+                Click(form, "encode_button_click");
+                Assert.Equal(0, Get<ProgressBar>(form, "progressBar2").Value);
+                Assert.Equal("0%", Get<Label>(form, "all_percent").Text);
+                WaitFor(() => !Get<bool>(form, "encoding_halfway"));
 
                 foreach (string name in new[] { "one", "two" })
                 {
