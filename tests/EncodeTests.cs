@@ -18,10 +18,7 @@ namespace norrimex.Tests
                 // as a previous encode leaves them
                 Get<ProgressBar>(form, "progressBar2").Value = 100;
                 Get<Label>(form, "all_percent").Text = "100%";
-                string out_dir = Path.Combine(dir, "out");
-                Directory.CreateDirectory(out_dir);
-                Get<TextBox>(form, "output_folder").Text = out_dir;
-                Click(form, "encode_button_click");
+                string out_dir = BeginEncode(form, dir);
                 Assert.Equal(0, Get<ProgressBar>(form, "progressBar2").Value);
                 Assert.Equal("0%", Get<Label>(form, "all_percent").Text);
                 WaitFor(() => !Get<bool>(form, "encoding_halfway"));

@@ -150,14 +150,21 @@ namespace norrimex.Tests
             Call(form, "listView1_DragDrop", form, new DragEventArgs(data, 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy));
         }
 
-        // Encodes into <dir>/out with the encode button, waits for the end and returns that folder.
-        public static string Encode(Form1 form, string dir)
+        // Starts an encode into <dir>/out with the encode button and returns that folder.
+        public static string BeginEncode(Form1 form, string dir)
         {
             string output = Path.Combine(dir, "out");
             Directory.CreateDirectory(output);
             Get<TextBox>(form, "output_folder").Text = output;
             Click(form, "encode_button_click");
             Assert.True(Get<bool>(form, "encoding_halfway"), "encode did not start");
+            return output;
+        }
+
+        // BeginEncode, then waits for the end.
+        public static string Encode(Form1 form, string dir)
+        {
+            string output = BeginEncode(form, dir);
             WaitFor(() => !Get<bool>(form, "encoding_halfway"));
             return output;
         }

@@ -14,12 +14,9 @@ namespace norrimex.Tests
         // Starts an MP4 encode of a 20-second source and waits until ffmpeg reports its speed.
         static void StartEncode(Form1 form, string dir)
         {
-            string out_dir = Path.Combine(dir, "out");
-            Directory.CreateDirectory(out_dir);
             Drop(form, Media(dir, "clip.mp4", 20, "640x360"));
             Click(form, "preset_mp4_1280_720_Click");
-            Get<TextBox>(form, "output_folder").Text = out_dir;
-            Click(form, "encode_button_click");
+            BeginEncode(form, dir);
             WaitFor(() => Get<List<double>>(form, "speed_list").Count > 0 || !Get<bool>(form, "encoding_halfway"));
             Assert.True(Get<bool>(form, "encoding_halfway"), "the encode ended too soon");
         }
