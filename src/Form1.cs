@@ -517,7 +517,7 @@ namespace norrimex
 
         private void Form1_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
-            if (DialogResult.No == MessageBox.Show("終了しますか？" + Environment.NewLine, "終了確認", MessageBoxButtons.YesNo))
+            if (e.CloseReason != CloseReason.ApplicationExitCall && DialogResult.No == MessageBox.Show("終了しますか？" + Environment.NewLine, "終了確認", MessageBoxButtons.YesNo))
             {
                 e.Cancel = true;
                 return;
@@ -600,6 +600,7 @@ namespace norrimex
                 returnfunc11.ShowDialog(this);
 
                 Application.Exit();
+                return;
 
             }
             else if (!File.Exists(CurDir + "\\core\\ffprobe.exe"))
@@ -611,6 +612,7 @@ namespace norrimex
                 returnfunc12.ShowDialog();
                                 
                 Application.Exit();
+                return;
 
             }
 

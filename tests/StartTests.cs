@@ -30,6 +30,9 @@ namespace norrimex.Tests
             {
                 Assert.StartsWith("Form2", dialogs.Seen[0]);
                 Assert.Contains("core\\ffmpeg.exe", dialogs.Seen[0]);
+                // the program ends there: no closing prompt to say No to, and no more setup
+                Assert.Single(dialogs.Seen);
+                Assert.Equal(-1, Get<ComboBox>(form, "profile_comboBox").SelectedIndex);
             }, "ffprobe");
         }
 
