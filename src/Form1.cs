@@ -594,10 +594,10 @@ namespace norrimex
 
             if (!File.Exists(CurDir + "\\core\\ffmpeg.exe"))
             {
-                Form2 returnfunc11 = new Form2();
-                returnfunc11.ff_no_filename = "ffmpeg.exe";
-                returnfunc11.StartPosition = FormStartPosition.CenterScreen;
-                returnfunc11.ShowDialog(this);
+                Form2 ff_no_form = new Form2();
+                ff_no_form.ff_no_filename = "ffmpeg.exe";
+                ff_no_form.StartPosition = FormStartPosition.CenterScreen;
+                ff_no_form.ShowDialog(this);
 
                 Application.Exit();
                 return;
@@ -605,11 +605,11 @@ namespace norrimex
             }
             else if (!File.Exists(CurDir + "\\core\\ffprobe.exe"))
             {
-                Form2 returnfunc12 = new Form2();
-                returnfunc12.ff_no_filename = "ffprobe.exe";
-                returnfunc12.StartPosition = FormStartPosition.CenterScreen;
+                Form2 ff_no_form = new Form2();
+                ff_no_form.ff_no_filename = "ffprobe.exe";
+                ff_no_form.StartPosition = FormStartPosition.CenterScreen;
 
-                returnfunc12.ShowDialog();
+                ff_no_form.ShowDialog();
                                 
                 Application.Exit();
                 return;
