@@ -653,7 +653,7 @@ namespace norrimex
             output_folder.Text = System.Environment.GetFolderPath(Environment.SpecialFolder.Personal);
 
             out_file_name.Enabled = false;
-            out_file_name.Text = "ソースファイルが１つの時だけ指定出来ます。";
+            out_file_name.Text = out_file_name_setsumei;
 
 
             System.Windows.Forms.Timer timer1 = new Timer();        // Timerコンポーネントを作成します。
